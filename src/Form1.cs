@@ -267,13 +267,14 @@ namespace GatewayConfiguration
                 // aborts the rest of the list; during import that exception is swallowed and the
                 // tabs already added stay.
                 TabPage tp = new TabPage(J.ToString(child["Label"]));
-                tp.Controls.Add(uc);
+                tp.Controls.Add((Control)uc);
                 // Save reads each tab's Tag and writes its ToString as one JSON element, so the
                 // Tag must always be the device control.
                 tp.Tag = uc;
                 tab.Controls.Add(tp);
-                // Init runs after the page is in the tab control, so the control is already
-                // parented when it reads its fields.
+                // Init runs after the page is in the tab control and selected, so the control is
+                // created and its Load has run when Init sets its fields.
+                tab.SelectedTab = tp;
                 uc.Init(child);
             }
         }
