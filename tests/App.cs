@@ -1,4 +1,3 @@
-using GatewayConfiguration;
 using System;
 using System.Collections.Generic;
 using System.IO;

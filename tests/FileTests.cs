@@ -1,4 +1,3 @@
-using GatewayConfiguration;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
