@@ -386,6 +386,7 @@ namespace GatewayConfiguration {
             this.textBox2.Name = "textBox2";
             this.textBox2.Size = new System.Drawing.Size(125, 21);
             this.textBox2.TabIndex = 98;
+            this.textBox2.TabStop = false;
             // 
             // UCCurtains
             // 

@@ -1,4 +1,5 @@
 using DD.Helper;
+using Newtonsoft.Json;
 using System.Net.Json;
 using System.Windows.Forms;
 
@@ -28,8 +29,8 @@ namespace GatewayConfiguration
         {
             return "{" +
                 "\"ID\":" + NextID().ToString() +
-                ",\"Label\":\"" + this.Parent.Text + "\"" +
-                ",\"Name\":\"" + tbName.Text + "\"" +
+                ",\"Label\":" + JsonConvert.ToString(this.Parent.Text) +
+                ",\"Name\":" + JsonConvert.ToString(tbName.Text) +
             "}";
         }
     }

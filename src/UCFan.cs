@@ -1,4 +1,5 @@
 using DD.Helper;
+using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Net.Json;
 using System.Windows.Forms;
@@ -67,12 +68,12 @@ namespace GatewayConfiguration
             var s = "";
             foreach (var tb in tbInstructions) {
                 if(s!="") s += ",";
-                s+= "\"" + tb.Text + "\"" ;
+                s+= JsonConvert.ToString(tb.Text);
             }
             var json = "{" +
                 "\"ID\":" + (ID+Index).ToString() +
-                ",\"Label\":\"" + this.Parent.Text + "\"" +
-                ",\"Name\":\"" + tbName.Text + "\"" +
+                ",\"Label\":" + JsonConvert.ToString(this.Parent.Text) +
+                ",\"Name\":" + JsonConvert.ToString(tbName.Text) +
                 ",\"Instruction\":" + cbInstructions.SelectedIndex.ToString() +
                 ",\"Instructions\":[" + s + "]" +
             "}";

@@ -1,4 +1,5 @@
 using DD.Helper;
+using Newtonsoft.Json;
 using System.Drawing.Design;
 using System.Net.Json;
 using System.Windows.Forms;
@@ -73,28 +74,25 @@ namespace GatewayConfiguration
 
         public override string ToString()
         {
-            // JSON is built by concatenation with no escaping, so a quote or backslash typed into
-            // any text box produces invalid JSON.
+            // JSON is built by concatenation; JsonConvert escapes each text and writes each flag as
+            // true or false.
             var json = "{" +
                 "\"ID\":" + ID.ToString() +
-                ",\"Label\":\"" + this.Parent.Text + "\"" +
+                ",\"Label\":" + JsonConvert.ToString(this.Parent.Text) +
                 ",\"Port\":" + cbPort.SelectedIndex.ToString() +
-                ",\"Video\":\"" + tbVideo.Text + "\"" +
-                ",\"Ins\":[" + cbIn0.Checked.ToString() + "," + cbIn1.Checked.ToString() + "," + cbIn2.Checked.ToString() + "," + cbIn3.Checked.ToString() + "]" +
-                ",\"InNames\":[\"" + tbIn0.Text + "\",\"" + tbIn1.Text + "\",\"" + tbIn2.Text + "\",\"" + tbIn3.Text + "\"]" +
-                ",\"Outs\":[" + cbOut0.Checked.ToString() + "," + cbOut1.Checked.ToString() + "]" +
-                ",\"OutNames\":[\"" + tbOut0.Text + "\",\"" + tbOut1.Text + "\"]" +
-                ",\"Projector\":" + cbProjector.Checked.ToString() +
-                ",\"ProjectorName\":\"" + tbProjector.Text + "\"" +
-                ",\"Curtains\":" + cbCurtains.Checked.ToString() +
-                ",\"CurtainsName\":\"" + tbCurtains.Text + "\"" +
-                ",\"Audio\":\"" + tbAudio.Text + "\"" +
-                ",\"Audios\":[" + cbAudio0.Checked.ToString() + "," + cbAudio1.Checked.ToString() + "," + cbAudio2.Checked.ToString() + "]" +
-                ",\"AudioNames\":[\"" + tbAudio0.Text + "\",\"" + tbAudio1.Text + "\",\"" + tbAudio2.Text + "\"]" +
+                ",\"Video\":" + JsonConvert.ToString(tbVideo.Text) +
+                ",\"Ins\":[" + JsonConvert.ToString(cbIn0.Checked) + "," + JsonConvert.ToString(cbIn1.Checked) + "," + JsonConvert.ToString(cbIn2.Checked) + "," + JsonConvert.ToString(cbIn3.Checked) + "]" +
+                ",\"InNames\":[" + JsonConvert.ToString(tbIn0.Text) + "," + JsonConvert.ToString(tbIn1.Text) + "," + JsonConvert.ToString(tbIn2.Text) + "," + JsonConvert.ToString(tbIn3.Text) + "]" +
+                ",\"Outs\":[" + JsonConvert.ToString(cbOut0.Checked) + "," + JsonConvert.ToString(cbOut1.Checked) + "]" +
+                ",\"OutNames\":[" + JsonConvert.ToString(tbOut0.Text) + "," + JsonConvert.ToString(tbOut1.Text) + "]" +
+                ",\"Projector\":" + JsonConvert.ToString(cbProjector.Checked) +
+                ",\"ProjectorName\":" + JsonConvert.ToString(tbProjector.Text) +
+                ",\"Curtains\":" + JsonConvert.ToString(cbCurtains.Checked) +
+                ",\"CurtainsName\":" + JsonConvert.ToString(tbCurtains.Text) +
+                ",\"Audio\":" + JsonConvert.ToString(tbAudio.Text) +
+                ",\"Audios\":[" + JsonConvert.ToString(cbAudio0.Checked) + "," + JsonConvert.ToString(cbAudio1.Checked) + "," + JsonConvert.ToString(cbAudio2.Checked) + "]" +
+                ",\"AudioNames\":[" + JsonConvert.ToString(tbAudio0.Text) + "," + JsonConvert.ToString(tbAudio1.Text) + "," + JsonConvert.ToString(tbAudio2.Text) + "]" +
             "}";
-            // bool.ToString yields "True"/"False", which JSON rejects, so they are lowercased
-            // here; any name or text field containing those words is lowercased too.
-            json = json.Replace("True", "true").Replace("False", "false");
             return json;
         }
     }

@@ -1,4 +1,5 @@
 using DD.Helper;
+using Newtonsoft.Json;
 
 using System;
 using System.Collections.Generic;
@@ -43,9 +44,9 @@ namespace GatewayConfiguration {
         }
         private void cbInstructions_SelectedIndexChanged(object sender, EventArgs e) {
             Instruction i = Instructions[cbInstructions.SelectedIndex];
-            // Only the first Values.Count boxes change; any later boxes keep their previous text.
-            for (int p = 0; p < i.Values.Count; p++)
-                tbInstructions[p].Text = i.Values[p];
+            // Boxes past the entry's Values.Count are cleared, so no earlier entry's command stays.
+            for (int p = 0; p < tbInstructions.Count; p++)
+                tbInstructions[p].Text = p < i.Values.Count ? i.Values[p] : "";
         }
         public void Init(JsonObjectCollection joc) {
             tbName.Text = J.ToString(joc["Name"]);
@@ -68,18 +69,17 @@ namespace GatewayConfiguration {
             foreach (TextBox tb in tbInstructions) {
                 if (instructions != "")
                     instructions += ",";
-                instructions += "\"" + tb.Text + "\"";
+                instructions += JsonConvert.ToString(tb.Text);
             }
-            // Built by string concatenation with no escaping, so text fields are written into the
-            // JSON exactly as typed.
+            // Built by string concatenation; each text goes in as an escaped JSON string.
             string s = "" +
                 "{" +
                 "\"ID\":" + (ID + Index) + "," +
-                "\"Label\":\"" + Parent.Text + "\"," +
-                "\"Name\":\"" + tbName.Text + "\"," +
+                "\"Label\":" + JsonConvert.ToString(Parent.Text) + "," +
+                "\"Name\":" + JsonConvert.ToString(tbName.Text) + "," +
                 "\"Protocol\":" + cbProtocol.SelectedIndex + "," +
-                "\"IP\":\"" + tbIP.Text + "\"," +
-                "\"Port\":\"" + tbPort.Text + "\"," +
+                "\"IP\":" + JsonConvert.ToString(tbIP.Text) + "," +
+                "\"Port\":" + JsonConvert.ToString(tbPort.Text) + "," +
                 "\"SerialPort\":" + sp.ToString() + "," +
                 "\"Instruction\":" + cbInstructions.SelectedIndex + "," +
                 "\"Instructions\":[" + instructions + "]" +
