@@ -114,7 +114,11 @@ namespace GatewayConfiguration
         private void tsiDel_Click(object sender, EventArgs e)
         {
             if (tab.SelectedTab != null)
+            {
+                // The focus leaves the page first: Mono throws when the removed page holds it.
+                tab.Focus();
                 tab.Controls.Remove(tab.SelectedTab);
+            }
         }
 
         /// <summary>
@@ -134,7 +138,7 @@ namespace GatewayConfiguration
                     sr.Close();
                     CreateDev(new JsonTextParser().Parse(json) as JsonArrayCollection);
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show(this, ex.Message, "导入失败"); }
             }
         }
 
@@ -144,6 +148,8 @@ namespace GatewayConfiguration
         /// </summary>
         private void Init()
         {
+            // As in tsiDel_Click, the focus leaves the pages before they are removed.
+            tab.Focus();
             tab.Controls.Clear();
             tsiDev.Visible = true;
             tsiSensor.Visible = true;
@@ -264,8 +270,8 @@ namespace GatewayConfiguration
                     }
                 }
                 // If the ID matched no case, uc is still null here and uc.Init below throws, which
-                // aborts the rest of the list; during import that exception is swallowed and the
-                // tabs already added stay.
+                // aborts the rest of the list; during import that error is shown and the tabs
+                // already added stay.
                 TabPage tp = new TabPage(J.ToString(child["Label"]));
                 tp.Controls.Add((Control)uc);
                 // Save reads each tab's Tag and writes its ToString as one JSON element, so the

@@ -53,7 +53,7 @@ namespace GatewayConfiguration.Tests
         }
 
         [Fact]
-        public void SerialPortAndH100SettingsComeBackAfterSaveAndOpen()
+        public void SerialPortH100AndTypedTextComeBackAfterSaveAndOpen()
         {
             using (var app = new App())
             {
@@ -63,12 +63,17 @@ namespace GatewayConfiguration.Tests
                 Control curtains = app.Tab.SelectedTab;
                 App.Find<ComboBox>(curtains, "cbBaudRate").SelectedIndex = 6;
                 App.Find<ComboBox>(curtains, "cbParity").SelectedIndex = 1;
+                App.Find<TextBox>(curtains, "tbName").Text = "幕\"布\\1";
                 app.Add("tsiH100", "H100");
                 Control h100 = app.Tab.SelectedTab;
                 App.Find<ComboBox>(h100, "cbPort").SelectedIndex = 3;
                 App.Find<CheckBox>(h100, "cbIn2").Checked = true;
-                App.Find<TextBox>(h100, "tbAudio1").Text = "有线话筒";
+                App.Find<TextBox>(h100, "tbAudio1").Text = "有线\"话筒\\";
+                app.Add("tsiFan", "风\"扇");
+                TextBox tb0 = App.Find<TextBox>(app.Tab.SelectedTab, "tb0");
+                tb0.Text = "A\\B";
                 app.Click("tsiSave");
+                tb0.Focus();
 
                 app.Click("tsiOpen", App.File(file));
                 curtains = app.Tab.TabPages[0];
@@ -76,10 +81,13 @@ namespace GatewayConfiguration.Tests
                 Assert.Equal("115200", App.Find<ComboBox>(curtains, "cbBaudRate").Text);
                 Assert.Equal("奇", App.Find<ComboBox>(curtains, "cbParity").Text);
                 Assert.Equal("8", App.Find<ComboBox>(curtains, "cbDataBits").Text);
+                Assert.Equal("幕\"布\\1", App.Find<TextBox>(curtains, "tbName").Text);
                 Assert.Equal(3, App.Find<ComboBox>(h100, "cbPort").SelectedIndex);
                 Assert.True(App.Find<CheckBox>(h100, "cbIn2").Checked);
                 Assert.False(App.Find<CheckBox>(h100, "cbIn1").Checked);
-                Assert.Equal("有线话筒", App.Find<TextBox>(h100, "tbAudio1").Text);
+                Assert.Equal("有线\"话筒\\", App.Find<TextBox>(h100, "tbAudio1").Text);
+                Assert.Equal("风\"扇", app.Tab.TabPages[2].Text);
+                Assert.Equal("A\\B", App.Find<TextBox>(app.Tab.TabPages[2], "tb0").Text);
             }
         }
     }

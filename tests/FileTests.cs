@@ -62,6 +62,10 @@ namespace GatewayConfiguration.Tests
                 app.Tab.SelectedIndex = 1;
                 app.Click("tsiDel");
                 Assert.Equal(new[] { "a", "c" }, new[] { app.Tab.TabPages[0].Text, app.Tab.TabPages[1].Text });
+                app.Add("tsiPC", "d");
+                App.Find<TextBox>(app.Tab.SelectedTab, "tbName").Focus();
+                app.Click("tsiDel");
+                Assert.Equal(2, app.Tab.TabCount);
             }
         }
 
