@@ -269,9 +269,9 @@ namespace GatewayConfiguration
                             break;
                     }
                 }
-                // If the ID matched no case, uc is still null here and uc.Init below throws, which
-                // aborts the rest of the list; during import that error is shown and the tabs
-                // already added stay.
+                // An ID that matched no case aborts the rest of the list here, before its tab is
+                // added; during import that error is shown and the tabs already added stay.
+                if (uc == null) throw new ArgumentException("未知的设备ID：" + id);
                 TabPage tp = new TabPage(J.ToString(child["Label"]));
                 tp.Controls.Add((Control)uc);
                 // Save reads each tab's Tag and writes its ToString as one JSON element, so the

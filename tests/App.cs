@@ -60,6 +60,7 @@ namespace GatewayConfiguration.Tests
         /// <summary>Clicks a menu item; each answer takes the next dialog it opens.</summary>
         public void Click(string item, params Action<Form>[] dialogs)
         {
+            answered = null; // a file dialog is shown again by a later click
             foreach (Action<Form> d in dialogs) answers.Enqueue(d);
             Menu(item).PerformClick();
             Assert.Null(unexpected);

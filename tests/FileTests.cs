@@ -137,6 +137,11 @@ namespace GatewayConfiguration.Tests
                 app.Click("tsiSave");
                 Assert.Equal("[{\"ID\":-4,\"Label\":\"语音\",\"Name\":\"\"}," + imported.Substring(1), App.Read(open));
                 Assert.Equal(imported, App.Read(other));
+                string saved = App.Read(open);
+                File.WriteAllText(other, "[{\"ID\":2304,\"Label\":\"未知\",\"Name\":\"\"}]");
+                app.Click("tsiImport", App.File(other), f => f.Close());
+                app.Click("tsiSave");
+                Assert.Equal(saved, App.Read(open));
             }
         }
     }
