@@ -45,7 +45,7 @@ namespace GatewayConfiguration
             this.tsiAC = new System.Windows.Forms.ToolStripMenuItem();
             this.tsiProjector = new System.Windows.Forms.ToolStripMenuItem();
             this.tsiPowerBox = new System.Windows.Forms.ToolStripMenuItem();
-            this.tsiSersorConfig = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsiSensorConfig = new System.Windows.Forms.ToolStripMenuItem();
             this.tsiRF = new System.Windows.Forms.ToolStripMenuItem();
             this.tsiH100 = new System.Windows.Forms.ToolStripMenuItem();
             this.tsiVoice = new System.Windows.Forms.ToolStripMenuItem();
@@ -129,7 +129,7 @@ namespace GatewayConfiguration
             this.tsiAC,
             this.tsiProjector,
             this.tsiPowerBox,
-            this.tsiSersorConfig,
+            this.tsiSensorConfig,
             this.tsiRF,
             this.tsiH100,
             this.tsiVoice});
@@ -207,12 +207,12 @@ namespace GatewayConfiguration
             this.tsiPowerBox.Text = "电源箱(&B)";
             this.tsiPowerBox.Click += new System.EventHandler(this.tsiPowerBox_Click);
             // 
-            // tsiSersorConfig
+            // tsiSensorConfig
             // 
-            this.tsiSersorConfig.Name = "tsiSersorConfig";
-            this.tsiSersorConfig.Size = new System.Drawing.Size(180, 22);
-            this.tsiSersorConfig.Text = "传感(&E)";
-            this.tsiSersorConfig.Click += new System.EventHandler(this.tsiSersorConfig_Click);
+            this.tsiSensorConfig.Name = "tsiSensorConfig";
+            this.tsiSensorConfig.Size = new System.Drawing.Size(180, 22);
+            this.tsiSensorConfig.Text = "传感(&E)";
+            this.tsiSensorConfig.Click += new System.EventHandler(this.tsiSensorConfig_Click);
             // 
             // tsiRF
             // 
@@ -370,7 +370,7 @@ namespace GatewayConfiguration
         private System.Windows.Forms.ToolStripMenuItem tsiCO2;
         private System.Windows.Forms.ToolStripMenuItem tsiFormaldehyde;
         private System.Windows.Forms.ToolStripMenuItem tsiTVOC;
-        private System.Windows.Forms.ToolStripMenuItem tsiSersorConfig;
+        private System.Windows.Forms.ToolStripMenuItem tsiSensorConfig;
         private System.Windows.Forms.ToolStripMenuItem tsiFan;
         private System.Windows.Forms.ToolStripMenuItem tsiH100;
         private System.Windows.Forms.ToolStripMenuItem tsiRF;

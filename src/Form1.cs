@@ -553,7 +553,7 @@ namespace GatewayConfiguration
             Add(0xF6);
         }
 
-        private void tsiSersorConfig_Click(object sender, EventArgs e)
+        private void tsiSensorConfig_Click(object sender, EventArgs e)
         {
             Add(-1);
         }

@@ -12,7 +12,7 @@ namespace GatewayConfiguration.Tests
         {
             string[] items = { "tsiLamp", "tsiLamp", "tsiSunblind", "tsiCurtains", "tsiPC", "tsiAmplifier", "tsiVideoMatrix",
                 "tsiAC", "tsiProjector", "tsiFan", "tsiTemperature", "tsiHumidity", "tsiIllumination", "tsiPM25", "tsiCO2",
-                "tsiFormaldehyde", "tsiTVOC", "tsiPowerBox", "tsiSersorConfig", "tsiRF", "tsiH100", "tsiVoice" };
+                "tsiFormaldehyde", "tsiTVOC", "tsiPowerBox", "tsiSensorConfig", "tsiRF", "tsiH100", "tsiVoice" };
             int[] ids = { 0, 1, 256, 512, 768, 1024, 1280, 1536, 1792, 2048, 0xF000, 0xF100, 0xF200, 0xF300, 0xF400,
                 0xF500, 0xF600, 0xFF00, -1, -2, -3, -4 };
             using (var app = new App())
