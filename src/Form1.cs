@@ -55,7 +55,7 @@ namespace GatewayConfiguration
                 root = null;
                 // The stream stays open with ReadWrite sharing for the whole session so later
                 // saves can write to it without reopening.
-                fs = System.IO.File.Open(file, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+                fs = File.Open(file, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
                 Init();
             }
         }
@@ -71,7 +71,7 @@ namespace GatewayConfiguration
 
                 // The file is read through a separate handle first, then reopened below as the
                 // long-lived write stream.
-                StreamReader sr = new StreamReader(System.IO.File.Open(file, FileMode.Open), System.Text.Encoding.Default);
+                StreamReader sr = new StreamReader(File.Open(file, FileMode.Open), System.Text.Encoding.Default);
                 string json = sr.ReadToEnd();
                 sr.Close();
 
@@ -86,7 +86,7 @@ namespace GatewayConfiguration
                     root = null;
                 }
 
-                fs = System.IO.File.Open(file, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+                fs = File.Open(file, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
                 Init();
             }
         }
@@ -106,7 +106,7 @@ namespace GatewayConfiguration
                 string file = fdSave.FileName;
                 fdSave.FileName = "";
                 Text = "网关配置工具(" + file + ")";
-                fs = System.IO.File.Open(file, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+                fs = File.Open(file, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
                 Save();
             }
         }
@@ -133,7 +133,7 @@ namespace GatewayConfiguration
                 {
                     string file = fdOpen.FileName;
                     fdOpen.FileName = "";
-                    StreamReader sr = new StreamReader(System.IO.File.Open(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite), System.Text.Encoding.Default);
+                    StreamReader sr = new StreamReader(File.Open(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite), System.Text.Encoding.Default);
                     string json = sr.ReadToEnd();
                     sr.Close();
                     CreateDev(new JsonTextParser().Parse(json) as JsonArrayCollection);

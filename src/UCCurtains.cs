@@ -72,7 +72,7 @@ namespace GatewayConfiguration {
                 instructions += JsonConvert.ToString(tb.Text);
             }
             // Built by string concatenation; each text goes in as an escaped JSON string.
-            string s = "" +
+            string s =
                 "{" +
                 "\"ID\":" + (ID + Index) + "," +
                 "\"Label\":" + JsonConvert.ToString(Parent.Text) + "," +

@@ -1,6 +1,5 @@
 using DD.Helper;
 using Newtonsoft.Json;
-using System.Drawing.Design;
 using System.Net.Json;
 using System.Windows.Forms;
 
